@@ -37,6 +37,14 @@ namespace 驾校管理系统.Tests
         }
 
         [Fact]
+        public void GetCpuAndGetDiskVolumeSerialNumberReadTheMachinesIdentifiers()
+        {
+            // the values of stubs/System.Management/wmi.txt
+            Assert.Equal("BFEBFBFF000906EA", jm.getCpu());
+            Assert.Equal("1A2B3C4D", jm.GetDiskVolumeSerialNumber());
+        }
+
+        [Fact]
         public void EncodeCodeAddsSetIntCodesTableAndKeepsTheResultALetterOrDigit()
         {
             // c + intCode[c]: B+7=I F+2=H E+1=F 0+7=7 9+7=64-9=7 6+4=58-9=1 A+6=G 1+8=9 a+2=c
