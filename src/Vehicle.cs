@@ -399,9 +399,9 @@ namespace 驾校管理系统.BLL
             else
             {
                 xElem2 = xDoc.CreateElement("add");
-                xElem2.SetAttribute("key", AppKey);
-                xElem2.SetAttribute("value", AppValue);
-                xNode.AppendChild(xElem2);
+                xElem2.SetAttribute("name", AppKey);
+                xElem2.SetAttribute("connectionString", AppValue);
+                xNode.SelectSingleNode("connectionStrings").AppendChild(xElem2);
             }
             xDoc.Save(System.Windows.Forms.Application.ExecutablePath + ".config");
         }

@@ -37,6 +37,19 @@ namespace 驾校管理系统.Tests
         }
 
         [Fact]
+        public void SetValueAddsANameTheConfigLacksAsAConnectionStringOnce()
+        {
+            string name = Guid.NewGuid().ToString();
+            jm.SetValue(name, "first");
+            jm.SetValue(name, "second");
+            XmlDocument config = new XmlDocument();
+            config.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            XmlNodeList added = config.SelectNodes("/configuration/connectionStrings/add[@name='" + name + "']");
+            Assert.Equal(1, added.Count);
+            Assert.Equal("second", added[0].Attributes["connectionString"].Value);
+        }
+
+        [Fact]
         public void GetCpuAndGetDiskVolumeSerialNumberReadTheMachinesIdentifiers()
         {
             // the values of stubs/System.Management/wmi.txt
