@@ -11,10 +11,6 @@ namespace 驾校管理系统.BLL
         /// </summary>
         private string _id;
 
-        /// <summary>
-        /// Lower-case name differs from the other properties; any code binding by name must use it
-        /// exactly.
-        /// </summary>
         public string id
         {
             get { return _id; }

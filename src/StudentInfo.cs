@@ -41,10 +41,6 @@ namespace 驾校管理系统.BLL
 
         #region 教练信息属性
 
-        /// <summary>
-        /// The lowercase name is part of the public surface, so renaming it breaks every caller
-        /// that binds to it.
-        /// </summary>
         public string id
         {
             get { return _id; }

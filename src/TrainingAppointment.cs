@@ -47,9 +47,6 @@ namespace 驾校管理系统.BLL
         }
 
         private string operatorName;
-        /// <summary>
-        /// The property name Operator differs from its backing field operatorName.
-        /// </summary>
         public string Operator
         {
             get { return operatorName; }

@@ -9,9 +9,6 @@ namespace 驾校管理系统.BLL
     {
         private string _id;
 
-        /// <summary>
-        /// Lowercase name kept as is; renaming it changes the public member callers bind to.
-        /// </summary>
         public string id
         {
             get { return _id; }
